@@ -12,3 +12,8 @@ public delegate void CallbackHandler(GameObject sender,CallbackArg arg);
 public delegate bool ControlInputDelegate();
 public delegate void GoalEventHandler(GoalEventArg arg);
 public delegate void HB_BossActionEvent(GameObject sender,BossEventArg arg);
+
+public class LoadingArg { }
+public class CallbackArg { }
+public class GoalEventArg { }
+public class BossEventArg { }

@@ -49,9 +49,9 @@ public class GridRecordGenerator : MonoBehaviour {
 				// Destroy is not allowed outside play mode, so the context-menu test needs
 				// DestroyImmediate in the editor.
 				if (Application.isEditor) {
-					UnityEngine.Object.DestroyImmediate(go.gameObject);
+					UnityEngine.Object.DestroyImmediate(go);
 				} else {
-					UnityEngine.Object.Destroy(go.gameObject);
+					UnityEngine.Object.Destroy(go);
 				}
 			}
 		}

@@ -64,7 +64,6 @@ namespace UnityEngine {
 			transform.gameObject = this;
 		}
 
-		public GameObject gameObject { get { return this; } }
 		public Collider collider { get { return GetComponent<Collider>(); } }
 
 		public void SetActive(bool value) {
